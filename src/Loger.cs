@@ -39,7 +39,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -57,7 +57,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -71,7 +71,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -85,7 +85,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -99,7 +99,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -113,7 +113,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -127,7 +127,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -141,7 +141,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -155,7 +155,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -169,7 +169,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -183,7 +183,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(3,str);
+            LogHandler((int)LogLevel.LL_Info,str);
         }
     }
     /// <summary>
@@ -206,7 +206,7 @@ public class Logger
             // The severity code 2 matches LL_Log. Handlers that compare against the enum rely on
             // the codes here matching the enum values.
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0>(string format, T0 t0)
@@ -222,7 +222,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1>(string format, T0 t0, T1 t1)
@@ -235,7 +235,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1, T2>(string format, T0 t0, T1 t1, T2 t2)
@@ -248,7 +248,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1, T2, T3>(string format, T0 t0, T1 t1, T2 t2, T3 t3)
@@ -261,7 +261,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1, T2, T3, T4>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4)
@@ -274,7 +274,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1, T2, T3, T4, T5>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5)
@@ -287,7 +287,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1, T2, T3, T4, T5, T6>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6)
@@ -300,7 +300,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1, T2, T3, T4, T5, T6, T7>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7)
@@ -313,7 +313,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1, T2, T3, T4, T5, T6, T7, T8>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7, T8 t8)
@@ -326,7 +326,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     public static void Log<T0, T1, T2, T3, T4, T5, T6, T7, T8, T9>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7, T8 t8, T9 t9)
@@ -339,7 +339,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(2,str);
+            LogHandler((int)LogLevel.LL_Log,str);
         }
     }
     /// <summary>
@@ -357,7 +357,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0>(string format, T0 t0)
@@ -371,7 +371,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1>(string format, T0 t0, T1 t1)
@@ -384,7 +384,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1, T2>(string format, T0 t0, T1 t1, T2 t2)
@@ -397,7 +397,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1, T2, T3>(string format, T0 t0, T1 t1, T2 t2, T3 t3)
@@ -410,7 +410,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1, T2, T3, T4>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4)
@@ -423,7 +423,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1, T2, T3, T4, T5>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5)
@@ -436,7 +436,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1, T2, T3, T4, T5, T6>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6)
@@ -449,7 +449,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1, T2, T3, T4, T5, T6, T7>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7)
@@ -462,7 +462,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1, T2, T3, T4, T5, T6, T7, T8>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7, T8 t8)
@@ -475,7 +475,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     public static void Warning<T0, T1, T2, T3, T4, T5, T6, T7, T8, T9>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7, T8 t8, T9 t9)
@@ -488,7 +488,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(1,str);
+            LogHandler((int)LogLevel.LL_Warning,str);
         }
     }
     /// <summary>
@@ -506,7 +506,7 @@ public class Logger
         {
             // The code 0 matches LL_Error.
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0>(string format, T0 t0)
@@ -519,7 +519,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1>(string format, T0 t0, T1 t1)
@@ -532,7 +532,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1, T2>(string format, T0 t0, T1 t1, T2 t2)
@@ -545,7 +545,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1, T2, T3>(string format, T0 t0, T1 t1, T2 t2, T3 t3)
@@ -558,7 +558,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1, T2, T3, T4>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4)
@@ -571,7 +571,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1, T2, T3, T4, T5>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5)
@@ -584,7 +584,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1, T2, T3, T4, T5, T6>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6)
@@ -597,7 +597,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1, T2, T3, T4, T5, T6, T7>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7)
@@ -610,7 +610,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1, T2, T3, T4, T5, T6, T7, T8>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7, T8 t8)
@@ -623,7 +623,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     public static void Error<T0, T1, T2, T3, T4, T5, T6, T7, T8, T9>(string format, T0 t0, T1 t1, T2 t2, T3 t3, T4 t4, T5 t5, T6 t6, T7 t7, T8 t8, T9 t9)
@@ -636,7 +636,7 @@ public class Logger
         else
         {
             if(LogHandler != null)
-            LogHandler(0,str);
+            LogHandler((int)LogLevel.LL_Error,str);
         }
     }
     /// <summary>
