@@ -32,14 +32,12 @@ public class Logger
             return;
         // The text is passed on unchanged and is not run through string.Format, so braces in it
         // need no escaping here. The overloads with arguments do need escaped braces.
-        var str = format;
-
         if(isEditor)
-            UnityEngine.Debug.Log(str);
+            UnityEngine.Debug.Log(format);
         else
         {
             if(LogHandler != null)
-            LogHandler((int)LogLevel.LL_Info,str);
+            LogHandler((int)LogLevel.LL_Info,format);
         }
     }
     [System.Diagnostics.Conditional("UNITY_EDITOR")]
@@ -197,16 +195,14 @@ public class Logger
         if (LogLevel.LL_Log > logLevel)
             return;
         // The text is used verbatim, so braces are printed as written.
-        var str = format;
-
         if (isEditor)
-            UnityEngine.Debug.Log(str);
+            UnityEngine.Debug.Log(format);
         else
         {
             // The severity code 2 matches LL_Log. Handlers that compare against the enum rely on
             // the codes here matching the enum values.
             if(LogHandler != null)
-            LogHandler((int)LogLevel.LL_Log,str);
+            LogHandler((int)LogLevel.LL_Log,format);
         }
     }
     public static void Log<T0>(string format, T0 t0)
@@ -350,14 +346,12 @@ public class Logger
         // This is dropped only when logLevel is LL_Error.
         if (LogLevel.LL_Warning > logLevel)
             return;
-        var str = format;
-
         if (isEditor)
-            UnityEngine.Debug.LogWarning(str);
+            UnityEngine.Debug.LogWarning(format);
         else
         {
             if(LogHandler != null)
-            LogHandler((int)LogLevel.LL_Warning,str);
+            LogHandler((int)LogLevel.LL_Warning,format);
         }
     }
     public static void Warning<T0>(string format, T0 t0)
@@ -499,14 +493,13 @@ public class Logger
     {
         if (LogLevel.LL_Error > logLevel)
             return;
-        var str = format;
         if (isEditor)
-            UnityEngine.Debug.LogError(str);
+            UnityEngine.Debug.LogError(format);
         else
         {
             // The code 0 matches LL_Error.
             if(LogHandler != null)
-            LogHandler((int)LogLevel.LL_Error,str);
+            LogHandler((int)LogLevel.LL_Error,format);
         }
     }
     public static void Error<T0>(string format, T0 t0)
